@@ -1,0 +1,16 @@
+namespace BelnoTor
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dispatch-only interface; Reset is bound by DispId 0x1d, which must not change.
+    /// </summary>
+    [ComImport, Guid("6E68522A-9945-4ADE-B6C2-0D64B6A45F36"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    public interface IMitarixParameter
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1d)]
+        bool Reset();
+    }
+}

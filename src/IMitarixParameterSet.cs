@@ -1,0 +1,33 @@
+namespace BelnoTor
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Dispatch-only; these DispIds differ from those in IMitarixParameterCollection, so the two
+    /// interfaces' numbers cannot be swapped.
+    /// </summary>
+    [Guid("DD4DE7B6-7540-47A9-829E-FFDFEDD52319"), TypeLibType((short) 0x1000), InterfaceType((short) 2), ComImport]
+    public interface IMitarixParameterSet
+    {
+        /// <summary>
+        /// lMode is passed through unchanged.
+        /// </summary>
+        [DispId(0x10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool SelectFilename(int lMode);
+        /// <summary>
+        /// Each of these file and device operations signals failure only as false.
+        /// </summary>
+        [DispId(0x11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool Load();
+        [DispId(0x12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool Save();
+        [DispId(0x13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool Upload();
+        [DispId(20), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool Download();
+        [DispId(0x15), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        bool Reset();
+    }
+}

@@ -1,0 +1,16 @@
+namespace BelnoTor
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Default interface of MitarixFibexClusterClass; its DispIds are those the coclass lists.
+    /// </summary>
+    [ComImport, Guid("51EA668C-14F3-4BDE-8D1A-2F213F0A11AF"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    public interface IMitarixFibexCluster
+    {
+        [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int Select();
+    }
+}

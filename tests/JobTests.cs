@@ -1,5 +1,6 @@
 namespace BelnoTor.Tests
 {
+    using System;
     using System.Collections.Generic;
     using System.Linq;
     using BelnoTor.Stubs;
@@ -158,6 +159,12 @@ namespace BelnoTor.Tests
                 "11 ClearFlash()", "3 SetStartStopMode(0,1,2,0,3,4,5)", "9 Add2FlashList(0,1,2,0,3,4,5)", "10 Download2Flash()",
                 "12 SetFocusTo(3,2000001)", "13 GetBlockSequencerState()", "14 Save2FlashScript(flash.txt)",
             }, Received(sequencer));
+
+            // A row's TX flags name its length: 1B_DL to 4B_DL are codes 0 to 3 in the lowest two bits.
+            foreach (string name in Enum.GetNames(typeof(SAMPARADEFS)).Where(n => n.StartsWith("PEM_BS_AUTOSAR_FRTP_TX_FLAGS_")))
+            {
+                Assert.True(((int) Enum.Parse(typeof(SAMPARADEFS), name) & 3) == name[name.Length - 5] - '1', name);
+            }
         }
 
         [Fact]

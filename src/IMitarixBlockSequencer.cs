@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Default interface of MitarixBlockSequencerClass; its DispIds are those the coclass lists.
     /// </summary>
-    [ComImport, Guid("533561D9-3609-4868-AF13-74CA0D414C06"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("533561D9-3609-4868-AF13-74CA0D414C06"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixBlockSequencer
     {
         [DispId(3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Default interface of MitarixConfigurationClass; its DispIds are those the coclass lists.
     /// </summary>
-    [ComImport, Guid("1C4A3123-AAAC-45A8-B491-2A86052F9B94"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("1C4A3123-AAAC-45A8-B491-2A86052F9B94"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixConfiguration
     {
         [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Default interface of MitarixConfigurationCollectionClass; its DispIds are those the coclass lists.
     /// </summary>
-    [ComImport, Guid("FD4F348B-C058-42AF-A03E-348721B48588"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("FD4F348B-C058-42AF-A03E-348721B48588"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixConfigurationCollection
     {
         [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

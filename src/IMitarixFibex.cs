@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Default interface of MitarixFibexClass; its DispIds are those the coclass lists.
     /// </summary>
-    [ComImport, Guid("EDC3EA27-CCD9-46D4-8FE5-581421F89781"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("EDC3EA27-CCD9-46D4-8FE5-581421F89781"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixFibex
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Default interface of MitarixFibexCollectionClass; its DispIds are those the coclass lists.
     /// </summary>
-    [ComImport, Guid("7D4B9B2C-78F0-43A1-9725-945C7E332D05"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("7D4B9B2C-78F0-43A1-9725-945C7E332D05"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixFibexCollection
     {
         [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.IDispatch)]

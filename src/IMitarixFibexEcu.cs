@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Default interface of MitarixFibexEcuClass; its DispIds are those the coclass lists.
     /// </summary>
-    [ComImport, Guid("DB011C44-177D-4AB9-9B75-225479A1FCE4"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("DB011C44-177D-4AB9-9B75-225479A1FCE4"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixFibexEcu
     {
         [DispId(7), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Default interface of MitarixFibexSignalClass; its DispIds are those the coclass lists.
     /// </summary>
-    [ComImport, Guid("6FB6A5CC-99CF-4F15-9921-223A04B03414"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("6FB6A5CC-99CF-4F15-9921-223A04B03414"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixFibexSignal
     {
         [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace BelnoTor
     /// Dispatch-only interface (InterfaceType 2), so every call is bound by its DispId; changing a
     /// DispId breaks the binding.
     /// </summary>
-    [ComImport, Guid("85C1BDCE-F2EC-4F64-ACD2-F08EE6DB6BBF"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("85C1BDCE-F2EC-4F64-ACD2-F08EE6DB6BBF"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixFile
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace BelnoTor
     /// Dispatch-only interface: all members are bound by DispId, so the numbers below must stay as
     /// they are.
     /// </summary>
-    [ComImport, Guid("43FF550D-34A4-4034-A002-BD91B9EBAA93"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("43FF550D-34A4-4034-A002-BD91B9EBAA93"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixFileTransmission
     {
         /// <summary>

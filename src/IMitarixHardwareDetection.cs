@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Dispatch-only; members are bound by DispId.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("A20264DE-6532-4ECB-A806-BB3A752D0EDB"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("A20264DE-6532-4ECB-A806-BB3A752D0EDB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixHardwareDetection
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Dispatch-only interface; Reset is bound by DispId 0x1d, which must not change.
     /// </summary>
-    [ComImport, Guid("6E68522A-9945-4ADE-B6C2-0D64B6A45F36"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("6E68522A-9945-4ADE-B6C2-0D64B6A45F36"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IMitarixParameter
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1d)]

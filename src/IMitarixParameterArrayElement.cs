@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Dispatch-only interface; Remove is bound by DispId 6 and reports failure only as false.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("530E40AE-B9AD-4155-B076-4850BE7FF68B"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("530E40AE-B9AD-4155-B076-4850BE7FF68B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixParameterArrayElement
     {
         [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Dispatch-only; each bool return value is the only failure signal.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("7918B996-F630-4362-B7E7-92DCDC6A135F"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("7918B996-F630-4362-B7E7-92DCDC6A135F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixParameterArrayElementCollection
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace BelnoTor
     /// Dispatch-only; members are bound by DispId, and the gaps in the numbering are left as they
     /// are.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("46686351-81CC-40A2-8D92-45FE6A7EBD5D"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("46686351-81CC-40A2-8D92-45FE6A7EBD5D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixParameterCollection
     {
         /// <summary>

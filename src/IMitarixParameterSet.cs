@@ -8,7 +8,7 @@ namespace BelnoTor
     /// Dispatch-only; these DispIds differ from those in IMitarixParameterCollection, so the two
     /// interfaces' numbers cannot be swapped.
     /// </summary>
-    [Guid("DD4DE7B6-7540-47A9-829E-FFDFEDD52319"), TypeLibType((short) 0x1000), InterfaceType((short) 2), ComImport]
+    [Guid("DD4DE7B6-7540-47A9-829E-FFDFEDD52319"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface IMitarixParameterSet
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Dispatch-only interface; the getter is bound by DispId 7.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("C2CC3497-FB7B-4E38-8104-15D3E2763F81"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("C2CC3497-FB7B-4E38-8104-15D3E2763F81"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMitarixParameterSetCollection
     {
         /// <summary>

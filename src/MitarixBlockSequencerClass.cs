@@ -5,7 +5,7 @@ namespace BelnoTor
 {
 	
 	// CoClass: MitarixBlockSequencerClass
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("F249AC83-8900-4D52-AA26-A521EEFB6B73")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]

@@ -6,7 +6,7 @@ namespace BelnoTor
 	
 	// CoClass: MitarixConfigurationClass
 	[Guid("B4D433AC-1839-4722-95FA-104254BC09AC")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class MitarixConfigurationClass : IMitarixConfiguration, MitarixConfiguration

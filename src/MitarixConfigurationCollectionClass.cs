@@ -6,7 +6,7 @@ namespace BelnoTor
 	
 	// CoClass: MitarixConfigurationCollectionClass
 	[Guid("D78FF60B-EFFF-4CA1-B1BA-8AA01342F650")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class MitarixConfigurationCollectionClass : IMitarixConfigurationCollection, MitarixConfigurationCollection

@@ -5,7 +5,7 @@ namespace BelnoTor
 {
 	
 	// CoClass: MitarixConfigurationParameterCoClass
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("95A90147-ACF4-49B4-A8D9-DB2077580F37")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]

@@ -6,7 +6,7 @@ namespace BelnoTor
 	
 	// CoClass: MitarixFibexClass
 	[Guid("665DBE21-26AE-4632-B304-8E5BFDBDCB94")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class MitarixFibexClass : IMitarixFibex, MitarixFibex

@@ -6,7 +6,7 @@ namespace BelnoTor
 	
 	// CoClass: MitarixFibexClusterClass
 	[Guid("CCDA5B2E-C6B9-4603-B0FD-41072283251B")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class MitarixFibexClusterClass : IMitarixFibexCluster, MitarixFibexCluster

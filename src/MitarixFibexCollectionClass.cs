@@ -5,7 +5,7 @@ namespace BelnoTor
 {
 	
 	// CoClass: MitarixFibexCollectionClass
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("EF6EC556-A69F-4026-93E0-0F8CAAA9990F")]
 	[ComImport]

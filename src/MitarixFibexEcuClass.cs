@@ -6,7 +6,7 @@ namespace BelnoTor
 	
 	// CoClass: MitarixFibexEcuClass
 	[Guid("214ACF81-75A8-4F51-8C6F-10775F160464")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class MitarixFibexEcuClass : IMitarixFibexEcu, MitarixFibexEcu

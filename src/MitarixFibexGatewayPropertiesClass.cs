@@ -5,7 +5,7 @@ namespace BelnoTor
 {
 	
 	// CoClass: MitarixFibexGatewayPropertiesClass
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("BBE50FA1-AC27-4279-9B53-66D98769A24A")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]

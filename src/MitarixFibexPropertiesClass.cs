@@ -5,7 +5,7 @@ namespace BelnoTor
 {
 	
 	// CoClass: MitarixFibexPropertiesClass
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("CE6576EB-9870-4544-B80B-4AF7B5DC873B")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]

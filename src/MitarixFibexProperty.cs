@@ -5,7 +5,7 @@ namespace BelnoTor
     /// <summary>
     /// An item that the component hands out; no member of it is called here.
     /// </summary>
-    [ComImport, Guid("B26309AA-3E7D-4C4D-8EE4-238FB6456756"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("B26309AA-3E7D-4C4D-8EE4-238FB6456756"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MitarixFibexProperty
     {
     }

@@ -5,7 +5,7 @@ namespace BelnoTor
 {
     // CoClass: MitarixFibexSignalClass
     [Guid("66BD0006-ECEA-47E5-B0E7-A47441FA8877")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     public class MitarixFibexSignalClass : IMitarixFibexSignal, MitarixFibexSignal

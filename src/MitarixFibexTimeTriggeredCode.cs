@@ -5,7 +5,7 @@ namespace BelnoTor
     /// <summary>
     /// An item that the component hands out; no member of it is called here.
     /// </summary>
-    [ComImport, Guid("AA46C227-A54D-45B9-835C-4B2D8ED50215"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("AA46C227-A54D-45B9-835C-4B2D8ED50215"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface MitarixFibexTimeTriggeredCode
     {
     }

@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Default interface of MitarixDiaXClass; its DispIds are those the coclass lists.
     /// </summary>
-    [ComImport, Guid("E38360F6-DE1C-4285-B641-2C559EC256AF"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("E38360F6-DE1C-4285-B641-2C559EC256AF"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DMitarixDiaX
     {
         [DispId(10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

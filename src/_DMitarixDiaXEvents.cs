@@ -7,7 +7,7 @@ namespace BelnoTor
     /// <summary>
     /// Source dispinterface of MitarixDiaXClass: the component calls these on each advised sink.
     /// </summary>
-    [ComImport, Guid("54F0A5D8-3E6E-4105-A5B2-45FAC0A08922"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("54F0A5D8-3E6E-4105-A5B2-45FAC0A08922"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DMitarixDiaXEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

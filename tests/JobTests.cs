@@ -7,8 +7,9 @@ namespace BelnoTor.Tests
     using Xunit;
 
     /// <summary>
-    /// One test a job of ../shared/jobs.md, through the library's interfaces on the stand-in of
-    /// the component: each asserts the DispIds and arguments that the component received.
+    /// One test for each task that the library serves its callers, through the library's interfaces
+    /// on the stand-in of the component: each asserts the DispIds and arguments that the component
+    /// received.
     /// </summary>
     public class JobTests
     {

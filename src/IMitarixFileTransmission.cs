@@ -31,22 +31,22 @@ namespace BelnoTor
         /// The SpecialName get_ methods are indexed property getters taking the same block index as
         /// Start.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x10), SpecialName]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(16), SpecialName]
         int get_BlockSize(int lIndex);
-        [SpecialName, DispId(0x11), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [SpecialName, DispId(17), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int get_BlockMemoryAddress(int lIndex);
-        [DispId(0x12), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
+        [DispId(18), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
         int get_BlockMemorySize(int lIndex);
         /// <summary>
         /// The checksum address, size, value and type are read separately, per block index.
         /// </summary>
-        [DispId(0x13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
+        [DispId(19), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName]
         int get_ChecksumMemoryAddress(int lIndex);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(20)]
         int get_ChecksumMemorySize(int lIndex);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(0x15)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(21)]
         int get_ChecksumValue(int lIndex);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x16), SpecialName]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(22), SpecialName]
         int get_ChecksumType(int lIndex);
     }
 }
